@@ -1,0 +1,6 @@
+namespace ScreenMaker_2
+{
+	public class MainScreen
+	{
+	}
+}
